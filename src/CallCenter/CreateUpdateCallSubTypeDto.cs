@@ -1,0 +1,20 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Melteria.Masterdata.CallCenter;
+
+public class CreateUpdateCallSubTypeDto
+{
+    /// <summary>
+    /// Required never fails on a Guid, so Guid.Empty still passes validation.
+    /// </summary>
+    [Required]
+    public Guid CallTypeId { get; set; }
+
+    [Required]
+    [MaxLength(512)]
+    public string Text { get; set; } = string.Empty;
+
+    [MaxLength(2048)]
+    public string Comment { get; set; }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Melteria.Masterdata.CallCenter;
+
+public class CreateUpdateCallTypeDto
+{
+    [Required]
+    [MaxLength(512)]
+    public string Text { get; set; } = string.Empty;
+
+    /// <summary>
+    /// Optional; only its length is limited, and null is accepted.
+    /// </summary>
+    [MaxLength(2048)]
+    public string Comment { get; set; }
+}

@@ -1,0 +1,5 @@
+using System;
+
+namespace Melteria.Masterdata.DiscountReason;
+
+public sealed record DiscountReasonDto(Guid Id, string Text);
