@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
+using Melteria.Shared.Common;
 
 namespace Melteria.Masterdata.AccSetting;
 

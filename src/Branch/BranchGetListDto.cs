@@ -1,7 +1,5 @@
 using System;
-using Melteria.Shared.Domain.Shared;
 using Volo.Abp.Application.Dtos;
-using Volo.Abp.Auditing;
 
 namespace Melteria.Masterdata.Branch;
 

@@ -6,7 +6,6 @@ using Melteria.Masterdata.PagedResultToSelectTwo;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Content;
-using Melteria.Masterdata.ValueObjects;
 
 namespace Melteria.Masterdata.CoveragePlan
 {

@@ -1,4 +1,3 @@
-using Melteria.Shared.Domain.Shared.AbpConstant;
 using System;
 
 namespace Melteria.Masterdata.LocalUser

@@ -1,4 +1,3 @@
-using Melteria.Shared.Domain.EnumValues;
 using Volo.Abp.Reflection;
 
 namespace Melteria.Masterdata.Permissions;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Melteria.Masterdata.Domain.Shared;
 using Melteria.Masterdata.Enums;
 
 namespace Melteria.Masterdata.Provider;

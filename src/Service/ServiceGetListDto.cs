@@ -1,4 +1,3 @@
-using Melteria.Masterdata.Branding;
 using Melteria.Masterdata.Enums;
 using Microsoft.AspNetCore.Mvc;
 using System;

@@ -1,0 +1,5 @@
+namespace Melteria.Masterdata.Args.RequestHandlers;
+
+public class RequestHandlerValueObjectArgs
+{
+}

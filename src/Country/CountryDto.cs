@@ -1,0 +1,5 @@
+using System;
+
+namespace Melteria.Masterdata.Country;
+
+public sealed record CountryDto(Guid Id, string CountryName);

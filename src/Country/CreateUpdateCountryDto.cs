@@ -1,0 +1,6 @@
+namespace Melteria.Masterdata.Country;
+
+public sealed class CreateUpdateCountryDto
+{
+	public string? CountryName { get; set; }
+}

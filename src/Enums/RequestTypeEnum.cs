@@ -1,0 +1,5 @@
+namespace Melteria.Masterdata.Enums;
+
+public enum RequestTypeEnum
+{
+}

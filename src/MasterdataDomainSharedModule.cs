@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace Melteria.Masterdata;
+
+public class MasterdataDomainSharedModule : AbpModule
+{
+}
