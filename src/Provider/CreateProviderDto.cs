@@ -30,7 +30,7 @@ namespace Melteria.Masterdata.Provider
         /// and 100.5 fails. The check only runs where DataAnnotations validation is applied to this
         /// DTO.
         /// </summary>
-        [Range(0, 100)]
+        [Range(0.0, 100.0)]
         public decimal VisitMinimumPaidPercentage { get; set; }
         public int MaximumServicesNumber { get; set; }
         public bool PortalLoginAccess { get; set; }
@@ -43,7 +43,7 @@ namespace Melteria.Masterdata.Provider
         public int MaximumRequestLimitPerPatient { get; set; }
         public bool MaximumAnnualLimitActive { get; set; }
         public decimal MaximumAnnualLimit { get; set; }
-        [Range(0, 100)]
+        [Range(0.0, 100.0)]
         public decimal DeductionTaxPercentage { get; set; }
         public string TaxId { get; set; }
         public bool ShowInListIfNotActive { get; set; }
@@ -84,7 +84,7 @@ namespace Melteria.Masterdata.Provider
         public PaymentTypeEnum PaymentType { get; set; }
         public string? AddressLine { get; set; }
         public CreateUpdateAddressDto? Address { get; set; }
-        [Range(0, 100)]
+        [Range(0.0, 100.0)]
         public decimal VisitMinimumPaidPercentage { get; set; }
         public int MaximumServicesNumber { get; set; }
         public bool PortalLoginAccess { get; set; }
@@ -97,7 +97,7 @@ namespace Melteria.Masterdata.Provider
         public int MaximumRequestLimitPerPatient { get; set; }
         public bool MaximumAnnualLimitActive { get; set; }
         public decimal MaximumAnnualLimit { get; set; }
-        [Range(0, 100)]
+        [Range(0.0, 100.0)]
         public decimal DeductionTaxPercentage { get; set; }
         public string TaxId { get; set; }
         public bool ShowInListIfNotActive { get; set; }
