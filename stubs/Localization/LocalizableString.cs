@@ -10,7 +10,7 @@ public class LocalizableString
 
     public string Name { get; }
 
-    public LocalizableString(Type resourceType, string name)
+    private LocalizableString(Type resourceType, string name)
     {
         ResourceType = resourceType;
         Name = name;
