@@ -15,8 +15,21 @@ public class PagedAndSortedResultRequestDto
 }
 
 /// <summary>
-/// A page of results. The contracts only name it as a return type.
+/// One page of results, with the count across all pages kept apart from the page.
 /// </summary>
 public class PagedResultDto<T>
 {
+    public long TotalCount { get; set; }
+
+    public IReadOnlyList<T> Items { get; set; } = [];
+
+    public PagedResultDto()
+    {
+    }
+
+    public PagedResultDto(long totalCount, IReadOnlyList<T> items)
+    {
+        TotalCount = totalCount;
+        Items = items;
+    }
 }
