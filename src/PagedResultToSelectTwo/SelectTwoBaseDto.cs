@@ -3,7 +3,7 @@ using System;
 namespace Melteria.Masterdata.PagedResultToSelectTwo;
 
 /// <summary>
-/// A base model to create Selection2 Select boxes.
+/// A base model to create Select2 Select boxes.
 /// </summary>
 public abstract class SelectTwoBaseDto<TId>
 {

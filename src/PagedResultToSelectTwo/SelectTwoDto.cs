@@ -1,7 +1,7 @@
 namespace Melteria.Masterdata.PagedResultToSelectTwo;
 
 /// <summary>
-/// DTO to hold Selection2 Select box data.
+/// DTO to hold Select2 Select box data.
 /// </summary>
 public class SelectTwoDto<TId> : SelectTwoBaseDto<TId>
 {
