@@ -240,13 +240,13 @@ public class MasterdataPermissionDefinitionProvider : PermissionDefinitionProvid
         // This is the only three-level branch in the module. AddChild returns the new child
         // definition, so the service rights below hang under ManageCoveragePlanServices rather
         // than directly under the coverage plan right.
-        var manageSubPermission = coveragePlanPermission.AddChild(MasterdataPermissions.ManageCoveragePlanServices, L("Permission:ManageCoveragePlanServices"), multiTenancySide: MultiTenancySides.Both);
+        var manageCoveragePlanServicesPermission = coveragePlanPermission.AddChild(MasterdataPermissions.ManageCoveragePlanServices, L("Permission:ManageCoveragePlanServices"), multiTenancySide: MultiTenancySides.Both);
         // These three rights sit one level deeper than the other coverage plan rights. Moving one
         // to coveragePlanPermission changes where it appears in the tree, but leaves its stored
         // grant name unchanged.
-        manageSubPermission.AddChild(MasterdataPermissions.CoveragePlanServiceCreate, L("Permission:CoveragePlanServiceCreate"), multiTenancySide: MultiTenancySides.Both);
-        manageSubPermission.AddChild(MasterdataPermissions.CoveragePlanServiceEdit, L("Permission:CoveragePlanServiceEdit"), multiTenancySide: MultiTenancySides.Both);
-        manageSubPermission.AddChild(MasterdataPermissions.CoveragePlanServiceDelete, L("Permission:CoveragePlanServiceDelete"), multiTenancySide: MultiTenancySides.Both);
+        manageCoveragePlanServicesPermission.AddChild(MasterdataPermissions.CoveragePlanServiceCreate, L("Permission:CoveragePlanServiceCreate"), multiTenancySide: MultiTenancySides.Both);
+        manageCoveragePlanServicesPermission.AddChild(MasterdataPermissions.CoveragePlanServiceEdit, L("Permission:CoveragePlanServiceEdit"), multiTenancySide: MultiTenancySides.Both);
+        manageCoveragePlanServicesPermission.AddChild(MasterdataPermissions.CoveragePlanServiceDelete, L("Permission:CoveragePlanServiceDelete"), multiTenancySide: MultiTenancySides.Both);
         
         var nationalityPermission = masterdataGroup.AddPermission(MasterdataPermissions.Nationality, L("Permission:Nationality"), multiTenancySide: MultiTenancySides.Both);
         nationalityPermission.AddChild(MasterdataPermissions.CreateNationality, L("Permission:CreateNationality"), multiTenancySide: MultiTenancySides.Both);
